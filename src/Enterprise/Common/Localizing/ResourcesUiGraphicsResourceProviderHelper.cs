@@ -22,10 +22,9 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("AddServer");
 			// A resource stored under this name as anything other than an Icon makes this cast
 			// throw InvalidCastException.
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("AddServer");
 		}
 
 		public static Icon GetIcon_Licensing(this IResourceProvider resourceProvider)
@@ -33,8 +32,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Licensing");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Licensing");
 		}
 
 		/// <summary>
@@ -46,8 +44,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("LicensingLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("LicensingLocked");
 		}
 
 		public static Icon GetIcon_Logotype(this IResourceProvider resourceProvider)
@@ -55,8 +52,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Logotype");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Logotype");
 		}
 
 		public static Icon GetIcon_Notifications(this IResourceProvider resourceProvider)
@@ -64,8 +60,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Notifications");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Notifications");
 		}
 
 		public static Icon GetIcon_NotificationsLocked(this IResourceProvider resourceProvider)
@@ -73,8 +68,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("NotificationsLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("NotificationsLocked");
 		}
 
 		public static Icon GetIcon_Profile(this IResourceProvider resourceProvider)
@@ -82,8 +76,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Profile");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Profile");
 		}
 
 		/// <summary>
@@ -95,8 +88,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Profiles");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Profiles");
 		}
 
 		public static Icon GetIcon_Quarantine(this IResourceProvider resourceProvider)
@@ -104,8 +96,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Quarantine");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Quarantine");
 		}
 
 		public static Icon GetIcon_QuarantineLocked(this IResourceProvider resourceProvider)
@@ -113,8 +104,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("QuarantineLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("QuarantineLocked");
 		}
 
 		public static Icon GetIcon_Remove(this IResourceProvider resourceProvider)
@@ -122,8 +112,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Remove");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Remove");
 		}
 
 		public static Icon GetIcon_Reports(this IResourceProvider resourceProvider)
@@ -131,8 +120,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Reports");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Reports");
 		}
 
 		public static Icon GetIcon_SaveOnDisk(this IResourceProvider resourceProvider)
@@ -140,8 +128,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("SaveOnDisk");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("SaveOnDisk");
 		}
 
 		public static Icon GetIcon_SendToAnalysis(this IResourceProvider resourceProvider)
@@ -149,8 +136,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("SendToAnalysis");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("SendToAnalysis");
 		}
 
 		public static Icon GetIcon_SendToRecipient(this IResourceProvider resourceProvider)
@@ -158,8 +144,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("SendToRecipient");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("SendToRecipient");
 		}
 
 		public static Icon GetIcon_Server(this IResourceProvider resourceProvider)
@@ -167,8 +152,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Server");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Server");
 		}
 
 		public static Icon GetIcon_ServerProtection(this IResourceProvider resourceProvider)
@@ -176,8 +160,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("ServerProtection");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("ServerProtection");
 		}
 
 		/// <summary>
@@ -188,8 +171,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("ServerProtectionLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("ServerProtectionLocked");
 		}
 
 		public static Icon GetIcon_Servers(this IResourceProvider resourceProvider)
@@ -197,8 +179,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Servers");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Servers");
 		}
 
 		public static Icon GetIcon_Settings(this IResourceProvider resourceProvider)
@@ -206,8 +187,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("Settings");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("Settings");
 		}
 
 		public static Icon GetIcon_SettingsLocked(this IResourceProvider resourceProvider)
@@ -215,8 +195,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("SettingsLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("SettingsLocked");
 		}
 
 		/// <summary>
@@ -228,8 +207,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("UpdateAs");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("UpdateAs");
 		}
 
 		public static Icon GetIcon_UpdateAv(this IResourceProvider resourceProvider)
@@ -237,8 +215,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("UpdateAv");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("UpdateAv");
 		}
 
 		public static Icon GetIcon_UpdaterSettings(this IResourceProvider resourceProvider)
@@ -246,8 +223,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("UpdaterSettings");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("UpdaterSettings");
 		}
 
 		/// <summary>
@@ -259,8 +235,7 @@ namespace Enterprise.Common.Localizing
 			if (resourceProvider == null)
 				throw new ArgumentNullException("resourceProvider");
 
-			object resource = resourceProvider.GetResource("UpdaterSettingsLocked");
-			return (Icon)resource;
+			return (Icon)resourceProvider.GetResource("UpdaterSettingsLocked");
 		}
 
 	}
